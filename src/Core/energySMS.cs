@@ -29,5 +29,31 @@ namespace RenviNor.Core
             public List<TJson_SMS_Login_Info> Data = new List<TJson_SMS_Login_Info>();
         }
         
+        public class TJson_Sender_Data
+        {
+            public List<TJson_Sender_Item> Senders = new List<TJson_Sender_Item>();
+        }
+
+        public class TJson_Sender_Item
+        {
+            public string Sender { get; set; }
+        }
+
+        public class TJson_SMS_Login_Info
+        {
+            public int Balance { get; set; }
+        }
+
         #endregion USER SENDERS / LOGIN
+
+        #region SEND SMS
+
+        public class TJson_SendSMS
+        {
+            public bool Status { get; set; }
+            public int ErrorId { get; set; }
+            public string ErrorMessage { get; set; }
+        }
+
+        #endregion SEND SMS
 }
