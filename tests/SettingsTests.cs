@@ -94,21 +94,14 @@ namespace RenviNor.Tests
             using (frmSettings frm = new frmSettings())
             {
                 frm.Show();
-                // Answers the prompt once its modal loop runs.
                 string offered = null;
-                EventHandler answer = null;
-                answer = (o, e) =>
+                AnswerDialog<TInputBox>(box =>
                 {
-                    TInputBox box = Application.OpenForms.OfType<TInputBox>().FirstOrDefault();
-                    if (box == null) { return; }
-                    Application.Idle -= answer;
                     offered = box.txtInputbox.Text;
                     box.txtInputbox.Text = "9090";
                     ((Button)box.AcceptButton).PerformClick();
-                };
-                Application.Idle += answer;
-                typeof(frmSettings).GetMethod("lnkHttpPort_LinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(frm, new object[] { frm.lnkHttpPort, null });
+                });
+                Invoke(frm, "lnkHttpPort_LinkClicked", frm.lnkHttpPort);
                 Assert.Equal("18088", offered);
                 Assert.Equal("منفذ:9090", frm.lnkHttpPort.Text);
                 Assert.Equal("9090", frm.lnkHttpPort.Tag);
@@ -116,12 +109,45 @@ namespace RenviNor.Tests
         }
 
         [Fact]
-        public void BillsFolderIsReadFromTheRegistry()
+        public void ApiKeyLinkOpensItsWindowAndBillsFolderPromptShowsTheStoredFolder()
         {
             TestSettings.Reset();
-            Assert.Equal("", TUtils.ReadRegisteryBillDir());
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(TSettings.KeyPath)) { key.SetValue("Bills_Dir", "/srv/bills"); }
-            Assert.Equal("/srv/bills", TUtils.ReadRegisteryBillDir());
+            using (frmSettings frm = new frmSettings())
+            {
+                frm.Show();
+                bool opened = false;
+                AnswerDialog<FrmBillApiKey>(window => { opened = true; window.Close(); });
+                Invoke(frm, "lnkBillApiKey_LinkClicked", null);
+                Assert.True(opened);
+
+                string offered = null;
+                AnswerDialog<TInputBox>(box => { offered = box.txtInputbox.Text; box.Close(); });
+                Invoke(frm, "chkJSONProvider_CheckedChanged", frm.chkJSONProvider);
+                Assert.Equal("/srv/bills", offered);
+            }
+        }
+
+        /// <summary>
+        /// Answers the next dialog of type T once its modal loop runs.
+        /// </summary>
+        static void AnswerDialog<T>(Action<T> answer) where T : Form
+        {
+            EventHandler idle = null;
+            idle = (o, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog == null) { return; }
+                Application.Idle -= idle;
+                answer(dialog);
+            };
+            Application.Idle += idle;
+        }
+
+        static void Invoke(frmSettings frm, string handler, object sender)
+        {
+            typeof(frmSettings).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(frm, new object[] { sender, null });
         }
 
         [Fact]
