@@ -56,6 +56,7 @@ namespace RenviNor
         {
             FrmBillApiKey frmbillapiky = new FrmBillApiKey();
             frmbillapiky.ShowDialog();
+            frmbillapiky.Dispose();
 
         }
 
@@ -100,6 +101,7 @@ namespace RenviNor
                             lstSMSSenders.Items.Add(obj.Sender);
                         }
                     }
+                    else { this.smsActive = false; }
                 }
                 else
                 {this.smsActive = false;
@@ -153,6 +155,7 @@ namespace RenviNor
                 }
                 else { MessageBox.Show("هناك خطأ مجهول برجاء إعادة المحاولة مرة أخرى"); }
             }
+            tinput.Dispose();
 
         }
 
@@ -163,7 +166,7 @@ namespace RenviNor
             DialogResult result = tinput.ShowDialog();
             if (result == DialogResult.OK)
             {
-                if (tinput.txtInputbox.Text.Trim().Length <= 0) { MessageBox.Show("تأكد من إدخال بريد إلكتروني صحيح"); return; }
+                if (tinput.txtInputbox.Text.Trim().Length <= 0) { MessageBox.Show("تأكد من إدخال بريد إلكتروني صحيح"); tinput.Dispose(); return; }
                 // The address is kept only after the blank check passes, and is offered again on
                 // the next test in this dialog.
                 this.mail = tinput.txtInputbox.Text;
@@ -175,6 +178,7 @@ namespace RenviNor
             // Runs even when the prompt is cancelled; ret is then still empty, so the status box
             // is cleared.
             txtMailSignature.Text = ret;
+            tinput.Dispose();
         }
 
         private void frmSettings_Load(object sender, EventArgs e)
