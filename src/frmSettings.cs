@@ -198,9 +198,6 @@ namespace RenviNor
             this.mailActive = s.MailActive;
             this.txtBillApiKey.Text = s.BillApiKey;
             this.txtBillApiData.Text = s.BillApiData;
-            this.txtBillApiData.Text = s.BillApiData;
-            string uri = s.BillApiUrl;
-            string billsUrl = s.BillCheckBillsUrl;
             this.chkHttpProvider.Checked = s.BillWebServer;
             this.lnkHttpPort.Tag = s.BillWebPort;
             this.lnkHttpPort.Text = String.Format("منفذ:{0}", this.lnkHttpPort.Tag.ToString());
